@@ -31,21 +31,21 @@ public class Rotato : MonoBehaviour
 		// With else-if, button 6 wins when both vertical buttons are held, and 7 wins over 8.
 		if(player.GetButton(6))
 		{
-			added.y -= addSpeed * Time.deltaTime;
+			added.y -= addSpeed;
 		}
 		else if(player.GetButton(9))
 		{
-			added.y +=  addSpeed * Time.deltaTime; ;
+			added.y +=  addSpeed; ;
 		}
 
 
 		if(player.GetButton(7))
 		{
-			added.x +=  addSpeed * Time.deltaTime;
+			added.x +=  addSpeed;
 		}
 		else if(player.GetButton(8))
 		{
-			added.x -=  addSpeed * Time.deltaTime;
+			added.x -=  addSpeed;
 		}
 		atAngle += added * rotSpeed * Time.deltaTime;
 		// Order matters: yaw about up applies first, then pitch about right, then roll about

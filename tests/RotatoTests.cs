@@ -20,7 +20,7 @@ public class RotatoTests
 	}
 
 	// From the 180-degree roll, one frame leaves rotation.y near sin(pitch / 2) and
-	// rotation.x near -sin(yaw / 2); a high addSpeed puts the buttons far past the waves.
+	// rotation.x near -sin(yaw / 2); at the default speeds a button moves ten times the waves.
 	[Theory]
 	[InlineData(-1, 0, Action.Menu_Up)]
 	[InlineData(1, 0, Action.Menu_Down)]
@@ -32,7 +32,6 @@ public class RotatoTests
 	public void ButtonsSteerPitchAndYaw(int pitchSign, int yawSign, params int[] held)
 	{
 		Rotato rotato = Program.Start();
-		rotato.addSpeed = 1000;
 		Program.RunFrame(rotato, held);
 		Quaternion rotation = rotato.transform.rotation;
 		Assert.Equal(pitchSign, Math.Sign(Math.Round(rotation.y, 1)));
