@@ -21,29 +21,29 @@ public class Rotato : MonoBehaviour
 
 	void Update()
 	{
-		Player player = ReInput.players.GetPlayer(0);
+		Player player = ReInput.players.GetPlayer(SoldeVel.Player.Player0);
 		Vector3 added = new Vector3(
 			VoHelp.SinWave(Time.time + offset.x) * 2 - 1,
 			VoHelp.SinWave(Time.time + offset.y) * 2 - 1,
 			VoHelp.SinWave(Time.time + offset.z) * 2 - 1
 		);
 
-		// With else-if, button 6 wins when both vertical buttons are held, and 7 wins over 8.
-		if(player.GetButton(6))
+		// With else-if, Menu_Up wins when both vertical buttons are held, and Menu_Right over Menu_Left.
+		if(player.GetButton(SoldeVel.Action.Menu_Up))
 		{
 			added.y -= addSpeed;
 		}
-		else if(player.GetButton(9))
+		else if(player.GetButton(SoldeVel.Action.Menu_Down))
 		{
 			added.y +=  addSpeed; ;
 		}
 
 
-		if(player.GetButton(7))
+		if(player.GetButton(SoldeVel.Action.Menu_Right))
 		{
 			added.x +=  addSpeed;
 		}
-		else if(player.GetButton(8))
+		else if(player.GetButton(SoldeVel.Action.Menu_Left))
 		{
 			added.x -=  addSpeed;
 		}
@@ -53,7 +53,7 @@ public class Rotato : MonoBehaviour
 		transform.rotation = Quaternion.AngleAxis(atAngle.z, Vector3.forward) * Quaternion.AngleAxis(atAngle.y, Vector3.right) * Quaternion.AngleAxis(atAngle.x, Vector3.up);
 		
 		
-		if( player.GetButtonDown(3) )
+		if(player.GetButtonDown(SoldeVel.Action.Cancel))
 		{
 			Debug.Log("Quit");
 			Application.Quit();
