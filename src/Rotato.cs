@@ -35,17 +35,17 @@ public class Rotato : MonoBehaviour
 		}
 		else if(player.GetButton(SoldeVel.Action.Menu_Down))
 		{
-			added.y +=  addSpeed; ;
+			added.y += addSpeed;
 		}
 
 
 		if(player.GetButton(SoldeVel.Action.Menu_Right))
 		{
-			added.x +=  addSpeed;
+			added.x += addSpeed;
 		}
 		else if(player.GetButton(SoldeVel.Action.Menu_Left))
 		{
-			added.x -=  addSpeed;
+			added.x -= addSpeed;
 		}
 		atAngle += added * rotSpeed * Time.deltaTime;
 		// Order matters: yaw about up applies first, then pitch about right, then roll about
